@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Web.Http;
 using System.Web.UI;
-using Telerik.Reporting.Services;
 
 namespace Telerik.Reporting.Services
 {

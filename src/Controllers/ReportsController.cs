@@ -16,8 +16,8 @@ namespace CustomEditorWebForms.Controllers
         /// </summary>
         static ReportsController()
         {
-            var reportsPath = HttpContext.Current.Server.MapPath("~/");
-            var reportsFullPath = Path.Combine(reportsPath, "Reports");
+            var appPath = HttpContext.Current.Server.MapPath("~/");
+            var reportsFullPath = Path.Combine(appPath, "Reports");
 
             // Reports are looked up as files under Reports first; unmatched names then resolve as
             // compiled report types.
